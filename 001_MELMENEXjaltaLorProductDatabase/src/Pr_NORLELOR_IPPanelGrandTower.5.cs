@@ -11,7 +11,6 @@
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
-using MELMENEX.jaltaLor.ProductData.Enums;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

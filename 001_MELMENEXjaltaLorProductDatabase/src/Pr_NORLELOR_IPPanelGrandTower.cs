@@ -1059,8 +1059,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 public partial class Control11 : Channel
                 {
                     /// <summary>
-                    /// Eleventh frame; this class declares only its constructor and factory, so the
-                    /// rest of its behaviour comes from Channel unless it is given elsewhere.
+                    /// Eleventh frame; its applications and Exists, the same as the other frames',
+                    /// stand in ChannelPage1.cs.
                     /// </summary>
                     private Control11(Channel channel)
                     {

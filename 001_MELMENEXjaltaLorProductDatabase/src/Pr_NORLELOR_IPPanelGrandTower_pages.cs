@@ -143,7 +143,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							    // application derived from App_Page would give false. The
 							    // Application read here must be non-null, otherwise GetType throws
 							    // a NullReferenceException instead of returning false.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page2].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage2].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -224,9 +224,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	get
 			            	{
 							    // Indexes the Pages channel's children with
-							    // Pages.ChannelIndex.Page2, so the result depends on that children
+							    // Pages.ChannelIndex.ChannelPage2, so the result depends on that children
 							    // array being ordered as that enum.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page2].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage2].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -307,7 +307,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Two Control14 instances under the same product always agree
 							    // here, since the test reads only the product's channel tree.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page2].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage2].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Exact type test on Page2's application: App_Page gives true, any
 							    // other type gives false.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page2].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage2].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -457,7 +457,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Same Page2 test as frames 12 to 15, so all five switch on and
 							    // off together.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page2].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage2].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -635,9 +635,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	get
 			            	{
 							    // Same walk as the page-2 frames but ending at the channel stored
-							    // under Pages.ChannelIndex.Page3, so this frame follows that
+							    // under Pages.ChannelIndex.ChannelPage3, so this frame follows that
 							    // page's selection instead of Page2's.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -715,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Reads the Page3 entry of the Pages channel fresh on every call,
 							    // so it reflects the page's current application.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -787,7 +787,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Exact App_Page match on Page3 gives true; an application derived
 							    // from App_Page would not match.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -863,7 +863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							    // Reads Page3 rather than this frame's ParentChannel, though for
 							    // frames created by ChannelPage3.Channels the parent is a page-3
 							    // channel.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -933,7 +933,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	get
 			            	{
 							    // True only for the exact App_Page type on the Page3 channel.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -1007,7 +1007,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // All frames of page 3 use this identical test, so they share one
 							    // on/off state.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -1079,7 +1079,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Reports false whenever Page3's application is App_Inaktiv or any
 							    // type other than App_Page.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -1150,7 +1150,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Navigates by enum-cast indices, so a reordering of the Pages
 							    // channel's children would change which page this reads.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -1223,7 +1223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Checks the exact type App_Page on the Page3 channel's current
 							    // application.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -1295,7 +1295,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // Same page-3 test as frames 1 to 9, so this frame switches with
 							    // them.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
@@ -1368,7 +1368,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			            	{
 							    // True only while the Page3 channel's application is exactly
 							    // App_Page.
-							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.Page3].Application.GetType().Equals(typeof(App_Page)))
+							    if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
 							    {
 							    	return true;
 							    }
