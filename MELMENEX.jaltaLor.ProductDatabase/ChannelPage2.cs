@@ -1,6 +1,6 @@
 /*
  * Builds the second page of the panel and its control frames 1 to 11; frames 12 to 16 of the page
- * stand in Pr_NORLELOR_IPPanelGrandTower_pages.cs. The page offers App_Inaktiv or App_Page and
+ * stand in ChannelPages2And3.cs. The page offers App_Inaktiv or App_Page and
  * caches its sixteen frames on first read; each frame caches its nine applications and exists only
  * while page 2's current Application is exactly App_Page.
  */
