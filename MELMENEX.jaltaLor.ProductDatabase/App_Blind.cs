@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_Blind Create(Channel channel)
 		{
-			App_Blind retVal = new App_Blind(channel);
-			return retVal;
+			return new App_Blind(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

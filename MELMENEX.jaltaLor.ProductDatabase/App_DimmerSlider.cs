@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_DimmerSlider Create(Channel channel)
 		{
-			App_DimmerSlider retVal = new App_DimmerSlider(channel);
-			return retVal;
+			return new App_DimmerSlider(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_Display Create(Channel channel)
 		{
-			App_Display retVal = new App_Display(channel);
-			return retVal;
+			return new App_Display(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -19,8 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_DummyAktiv Create(Channel channel)
 		{
-			App_DummyAktiv retVal = new App_DummyAktiv(channel);
-			return retVal;
+			return new App_DummyAktiv(channel);
 		}
 		/// <summary>
 		/// Writes nothing to ctxt for any channelNumber or changeHint.

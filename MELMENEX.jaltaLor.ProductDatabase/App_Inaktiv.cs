@@ -22,9 +22,7 @@ public class App_Inaktiv : MELMENEX.jaltaLor.ProductData.Application
  public static App_Inaktiv Create(MELMENEX.jaltaLor.ProductData.Channel channel)
    {
 
-    App_Inaktiv app = new App_Inaktiv(channel);
- 
-    return (app);
+    return new App_Inaktiv(channel);
    }
 
 

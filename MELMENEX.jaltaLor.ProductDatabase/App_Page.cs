@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_Page Create(Channel channel)
 		{
-			App_Page retVal = new App_Page(channel);
-			return retVal;
+			return new App_Page(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_PageLink Create(Channel channel)
 		{
-			App_PageLink retVal = new App_PageLink(channel);
-			return retVal;
+			return new App_PageLink(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_RockerSwitch Create(Channel channel)
 		{
-			App_RockerSwitch retVal = new App_RockerSwitch(channel);
-			return retVal;
+			return new App_RockerSwitch(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

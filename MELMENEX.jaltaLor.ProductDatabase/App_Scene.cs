@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_Scene Create(Channel channel)
 		{
-			App_Scene retVal = new App_Scene(channel);
-			return retVal;
+			return new App_Scene(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_ScenesActuator Create(Channel channel)
 		{
-			App_ScenesActuator retVal = new App_ScenesActuator(channel);
-			return retVal;
+			return new App_ScenesActuator(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

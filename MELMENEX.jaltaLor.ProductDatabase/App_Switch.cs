@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_Switch Create(Channel channel)
 		{
-			App_Switch retVal = new App_Switch(channel);
-			return retVal;
+			return new App_Switch(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -16,8 +16,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static App_ValueSlider Create(Channel channel)
 		{
-			App_ValueSlider retVal = new App_ValueSlider(channel);
-			return retVal;
+			return new App_ValueSlider(channel);
 		}
 		/// <summary>
 		/// Adds this application to ctxt under channelNumber.

@@ -77,8 +77,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 					public static Control15 Create(Channel channel)
 					{
-						Control15 retVal = new Control15(channel);
-						return retVal;
+						return new Control15(channel);
 					}
 					public override Application[] Applications
 					{
@@ -131,8 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					}
 					public static Control16 Create(Channel channel)
 					{
-						Control16 retVal = new Control16(channel);
-						return retVal;
+						return new Control16(channel);
 					}
 					public override Application[] Applications
 					{

@@ -115,12 +115,11 @@ private Control13(MELMENEX.jaltaLor.ProductData.Channel channel)
 // The parent link is set before Initialize is called, so it is already in place whenever
 // Initialize runs.
 this.ParentChannel = channel;
-// Every frame and page here passes null for HelpText and names a help key in the last argument.
-string HelpText = null;
+// Every frame and page here passes null for the help text and names a help key in the last argument.
 // The fourth argument equals the frame number, and the text key ends in that same number (13 and
 // Text_Controlframe13). Frames share the Systemsettings help key, while the page itself uses the
 // shorter product key.
-this.Initialize(1323, HelpText, true, 13, "Text_Controlframe13", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1323, null, true, 13, "Text_Controlframe13", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -199,10 +198,9 @@ public class Control14 : MELMENEX.jaltaLor.ProductData.Channel
 private Control14(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1324, frame number 14, text Text_Controlframe14: these three values are all that
 // set it apart from Control13.
-this.Initialize(1324, HelpText, true, 14, "Text_Controlframe14", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1324, null, true, 14, "Text_Controlframe14", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -266,9 +264,8 @@ public class Control15 : MELMENEX.jaltaLor.ProductData.Channel
 private Control15(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1325, frame number 15; the help key is the shared Systemsettings one.
-this.Initialize(1325, HelpText, true, 15, "Text_Controlframe15", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1325, null, true, 15, "Text_Controlframe15", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -333,9 +330,8 @@ public class Control16 : MELMENEX.jaltaLor.ProductData.Channel
 private Control16(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1326, frame number 16, text Text_Controlframe16.
-this.Initialize(1326, HelpText, true, 16, "Text_Controlframe16", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1326, null, true, 16, "Text_Controlframe16", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -405,10 +401,9 @@ public class Control1 : MELMENEX.jaltaLor.ProductData.Channel
 private Control1(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1411 and frame number 1; frame numbers restart at 1 for this page and follow the
 // ControlN name.
-this.Initialize(1411, HelpText, true, 1, "Text_Controlframe1", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1411, null, true, 1, "Text_Controlframe1", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -473,9 +468,8 @@ public class Control2 : MELMENEX.jaltaLor.ProductData.Channel
 private Control2(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1412, frame number 2, text Text_Controlframe2.
-this.Initialize(1412, HelpText, true, 2, "Text_Controlframe2", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1412, null, true, 2, "Text_Controlframe2", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -539,9 +533,8 @@ public class Control3 : MELMENEX.jaltaLor.ProductData.Channel
 private Control3(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1413, frame number 3.
-this.Initialize(1413, HelpText, true, 3, "Text_Controlframe3", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1413, null, true, 3, "Text_Controlframe3", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -604,9 +597,8 @@ public class Control4 : MELMENEX.jaltaLor.ProductData.Channel
 private Control4(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1414, frame number 4, text Text_Controlframe4.
-this.Initialize(1414, HelpText, true, 4, "Text_Controlframe4", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1414, null, true, 4, "Text_Controlframe4", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -670,9 +662,8 @@ public class Control5 : MELMENEX.jaltaLor.ProductData.Channel
 private Control5(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1415, frame number 5.
-this.Initialize(1415, HelpText, true, 5, "Text_Controlframe5", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1415, null, true, 5, "Text_Controlframe5", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -735,9 +726,8 @@ public class Control6 : MELMENEX.jaltaLor.ProductData.Channel
 private Control6(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1416, frame number 6, text Text_Controlframe6.
-this.Initialize(1416, HelpText, true, 6, "Text_Controlframe6", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1416, null, true, 6, "Text_Controlframe6", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -800,9 +790,8 @@ public class Control7 : MELMENEX.jaltaLor.ProductData.Channel
 private Control7(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1417, frame number 7.
-this.Initialize(1417, HelpText, true, 7, "Text_Controlframe7", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1417, null, true, 7, "Text_Controlframe7", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -865,9 +854,8 @@ public class Control8 : MELMENEX.jaltaLor.ProductData.Channel
 private Control8(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1418, frame number 8.
-this.Initialize(1418, HelpText, true, 8, "Text_Controlframe8", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1418, null, true, 8, "Text_Controlframe8", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -930,9 +918,8 @@ public class Control9 : MELMENEX.jaltaLor.ProductData.Channel
 private Control9(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1419, frame number 9, text Text_Controlframe9.
-this.Initialize(1419, HelpText, true, 9, "Text_Controlframe9", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1419, null, true, 9, "Text_Controlframe9", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -995,10 +982,9 @@ public class Control10 : MELMENEX.jaltaLor.ProductData.Channel
 private Control10(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1420, frame number 10; from here the first argument tracks the frame number plus
 // 1410.
-this.Initialize(1420, HelpText, true, 10, "Text_Controlframe10", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1420, null, true, 10, "Text_Controlframe10", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -1061,9 +1047,8 @@ public class Control11 : MELMENEX.jaltaLor.ProductData.Channel
 private Control11(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1421, frame number 11.
-this.Initialize(1421, HelpText, true, 11, "Text_Controlframe11", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1421, null, true, 11, "Text_Controlframe11", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -1126,9 +1111,8 @@ public class Control12 : MELMENEX.jaltaLor.ProductData.Channel
 private Control12(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // First argument 1422, frame number 12, text Text_Controlframe12.
-this.Initialize(1422, HelpText, true, 12, "Text_Controlframe12", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1422, null, true, 12, "Text_Controlframe12", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -1193,8 +1177,7 @@ public partial class Control13 : MELMENEX.jaltaLor.ProductData.Channel
 private Control13(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
-this.Initialize(1423, HelpText, true, 13, "Text_Controlframe13", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+this.Initialize(1423, null, true, 13, "Text_Controlframe13", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
 }
 #endregion
 /// <summary>
@@ -1216,10 +1199,9 @@ return new Control13(channel);
 private ChannelPage5(MELMENEX.jaltaLor.ProductData.Channel channel)
 {
 this.ParentChannel = channel;
-string HelpText = null;
 // Page number 5 matches Text_Page5. The help key is the product-level one, without the
 // Systemsettings suffix the frames use.
-this.Initialize(1400, HelpText, true, 5, "Text_Page5", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower");
+this.Initialize(1400, null, true, 5, "Text_Page5", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower");
 }
 #endregion
 /// <summary>

@@ -8,7 +8,6 @@
  * only while that page's current application is exactly App_Page.
  */
 using System;
-using System.Xml.Serialization;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
 
@@ -37,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The first value is 1510 plus the slot number (1510 + 14 = 1524). The
                         // byte argument repeats the slot number 14, and the text key follows the
                         // same "Text_Controlframe" plus number pattern.
-                        this.Initialize((ushort)1524, null, true, (byte)14, "Text_Controlframe14", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1524, null, true, 14, "Text_Controlframe14", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     /// <summary>
@@ -112,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1510 + 15 = 1525, and the byte argument is 15.
-                        this.Initialize((ushort)1525, null, true, (byte)15, "Text_Controlframe15", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1525, null, true, 15, "Text_Controlframe15", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     /// <summary>
@@ -175,7 +174,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentChannel = channel;
                         // Here 1510 + 16 = 1526, and the byte argument 16 is the highest slot
                         // number on a page.
-                        this.Initialize((ushort)1526, null, true, (byte)16, "Text_Controlframe16", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1526, null, true, 16, "Text_Controlframe16", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control16 Create(Channel channel)
@@ -272,7 +271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentChannel = channel;
                     // The byte 7 is this page's number, and "Text_Page7" carries the same number.
                     // Unlike the slot calls, the help key here has no "$Systemsettings" suffix.
-                    this.Initialize((ushort)1600, null, true, (byte)7, "Text_Page7", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower");
+                    this.Initialize(1600, null, true, 7, "Text_Page7", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower");
                 }
 
                 /// <summary>
@@ -354,7 +353,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentChannel = channel;
                         // This value is 1610 plus the slot number (1610 + 1 = 1611). Each
                         // following slot adds one, which gives 1624 for Control14.
-                        this.Initialize((ushort)1611, null, true, (byte)1, "Text_Controlframe1", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1611, null, true, 1, "Text_Controlframe1", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control1 Create(Channel channel)
@@ -414,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 2 = 1612, and the byte argument is 2.
-                        this.Initialize((ushort)1612, null, true, (byte)2, "Text_Controlframe2", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1612, null, true, 2, "Text_Controlframe2", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control2 Create(Channel channel)
@@ -466,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 3 = 1613, and the byte argument is 3.
-                        this.Initialize((ushort)1613, null, true, (byte)3, "Text_Controlframe3", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1613, null, true, 3, "Text_Controlframe3", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control3 Create(Channel channel)
@@ -518,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 4 = 1614, and the byte argument is 4.
-                        this.Initialize((ushort)1614, null, true, (byte)4, "Text_Controlframe4", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1614, null, true, 4, "Text_Controlframe4", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control4 Create(Channel channel)
@@ -567,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 5 = 1615, and the byte argument is 5.
-                        this.Initialize((ushort)1615, null, true, (byte)5, "Text_Controlframe5", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1615, null, true, 5, "Text_Controlframe5", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control5 Create(Channel channel)
@@ -617,7 +616,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 6 = 1616, and the byte argument is 6.
-                        this.Initialize((ushort)1616, null, true, (byte)6, "Text_Controlframe6", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1616, null, true, 6, "Text_Controlframe6", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control6 Create(Channel channel)
@@ -667,7 +666,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 7 = 1617, and the byte argument is 7.
-                        this.Initialize((ushort)1617, null, true, (byte)7, "Text_Controlframe7", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1617, null, true, 7, "Text_Controlframe7", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control7 Create(Channel channel)
@@ -716,7 +715,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 8 = 1618, and the byte argument is 8.
-                        this.Initialize((ushort)1618, null, true, (byte)8, "Text_Controlframe8", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1618, null, true, 8, "Text_Controlframe8", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control8 Create(Channel channel)
@@ -765,7 +764,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 9 = 1619, and the byte argument is 9.
-                        this.Initialize((ushort)1619, null, true, (byte)9, "Text_Controlframe9", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1619, null, true, 9, "Text_Controlframe9", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control9 Create(Channel channel)
@@ -815,7 +814,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentChannel = channel;
                         // Here 1610 + 10 = 1620, the byte argument is 10, and the text key ends in
                         // 10.
-                        this.Initialize((ushort)1620, null, true, (byte)10, "Text_Controlframe10", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1620, null, true, 10, "Text_Controlframe10", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control10 Create(Channel channel)
@@ -864,7 +863,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 11 = 1621, and the byte argument is 11.
-                        this.Initialize((ushort)1621, null, true, (byte)11, "Text_Controlframe11", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1621, null, true, 11, "Text_Controlframe11", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control11 Create(Channel channel)
@@ -913,7 +912,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 12 = 1622, and the byte argument is 12.
-                        this.Initialize((ushort)1622, null, true, (byte)12, "Text_Controlframe12", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1622, null, true, 12, "Text_Controlframe12", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control12 Create(Channel channel)
@@ -962,7 +961,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         this.ParentChannel = channel;
                         // Here 1610 + 13 = 1623, and the byte argument is 13.
-                        this.Initialize((ushort)1623, null, true, (byte)13, "Text_Controlframe13", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1623, null, true, 13, "Text_Controlframe13", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     public static Control13 Create(Channel channel)
@@ -1019,7 +1018,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Here 1610 + 14 = 1624, while page six's Control14 passes 1524. Both use
                         // byte 14 and the same text key, so only the first value tells the two
                         // slots apart in this call.
-                        this.Initialize((ushort)1624, null, true, (byte)14, "Text_Controlframe14", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
+                        this.Initialize(1624, null, true, 14, "Text_Controlframe14", "hlpTxt$Pr_NORLELOR_IPPanelGrandTower$Systemsettings");
                     }
 
                     /// <summary>

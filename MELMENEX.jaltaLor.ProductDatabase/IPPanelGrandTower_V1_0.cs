@@ -17,8 +17,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static IPPanelGrandTower_V1_0 Create()
 		{
-			IPPanelGrandTower_V1_0 retVal = new IPPanelGrandTower_V1_0();
-			return retVal;
+			return new IPPanelGrandTower_V1_0();
 		}
 		public override MELMENEX.jaltaLor.ProductData.Product[] Products
 		{

@@ -20,8 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		public static PrLst_IPPanelGrandTower Create()
 		{
-			PrLst_IPPanelGrandTower retVal = new PrLst_IPPanelGrandTower();
-			return retVal;
+			return new PrLst_IPPanelGrandTower();
 		}
 		public static PrLst_IPPanelGrandTower Create(byte address, AreaType areaType, bool visible)
 		{
@@ -41,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.productList = new Product[]  
 					{
-						Pr_NORLELOR_IPPanelGrandTower.Create(unchecked((byte) 0), AreaType.IndividualAddress, true)
+						Pr_NORLELOR_IPPanelGrandTower.Create(0, AreaType.IndividualAddress, true)
 					};
 				}
 				return this.productList;
