@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Channels[1] is the Pages channel and Channels[0] its ChannelPage1,
                             // the same test as frames 1 to 10.
-                            if (base.Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -180,7 +180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -270,7 +270,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }

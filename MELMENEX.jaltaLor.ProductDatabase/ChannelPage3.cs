@@ -68,7 +68,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Application is exactly App_Page; GetType().Equals compares exact
                             // runtime types, so a type derived from App_Page gives false. Nothing
                             // is cached, so the answer tracks the current selection.
-                            if (base.Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -127,7 +127,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Same test as in Control12, so frames 12 to 16 of this page appear
                             // and disappear together.
-                            if (base.Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -175,7 +175,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Reads the tree again on every call; it returns false for any
                             // application on the watched channel other than App_Page.
-                            if (base.Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -224,7 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -273,7 +273,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Every frame in this file tests index 2, while ChannelPage4's frames
                             // test index 3. The index is what ties each page's frames to a
                             // different channel.
-                            if (base.Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage3].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }

@@ -153,7 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // index 3. The result is true only when that child's current
                             // Application is exactly App_Page; a type derived from App_Page would
                             // not match, because GetType().Equals compares exact runtime types.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -204,7 +204,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Same test as Control1, so all frames of this page share one
                             // visibility condition. Changing the index in one frame alone would
                             // separate that frame from the rest.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -252,7 +252,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Returns false for any application on the watched channel other than
                             // App_Page.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -300,7 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The if/return pair gives the same result as returning the comparison
                             // itself: true only on an exact App_Page match.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -352,7 +352,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Same exact-type test on child index 3 as the other frames of this
                             // page.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Recomputed on each read, so its result can differ between two reads
                             // if the watched selection changes in between.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // True only while child index 3 of the product's channel at index 1
                             // holds exactly App_Page.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
 
                             return false;
@@ -498,7 +498,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Same condition as Control1 to Control8, so frames 1 to 9 always
                             // agree on whether they exist.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Tests the page channel, not this frame's own selection, so the frame
                             // can exist while its own application is App_Inaktiv.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -643,7 +643,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Child index 3 is zero-based, so it names the fourth child of the
                             // product's channel at index 1.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Uses index 3 where ChannelPage3's frames use index 2; this is the
                             // only difference in their visibility tests.
-                            if (base.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+                            if (base.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             return false;
                         }

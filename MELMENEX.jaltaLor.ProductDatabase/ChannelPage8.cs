@@ -4,7 +4,7 @@
  * only controls 15 and 16 are defined here. Each control is built through its static Create with
  * its parent channel. On first read it fills its list of selectable applications and then keeps
  * it. It reports whether it exists by looking up the application chosen for page 8. Those lookups
- * use fixed indexes that match Pages = 1 and ChannelPage8 = 7 only while the product's tree keeps
+ * use the indexes Pages = 1 and ChannelPage8 = 7, which match only while the product's tree keeps
  * that order.
  */
 using System;
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// as the enums give them; GetType().Equals matches App_Page exactly,
 							// so a subclass of App_Page gives false, and a null Application
 							// throws.
-							if(this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+							if(this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Same test as Control15, so both controls appear or disappear
 							// together.
-							if(this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+							if(this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;

@@ -4,7 +4,7 @@
  * itself. Each frame is built only through its static Create, which runs a private constructor
  * that links the parent and calls Initialize. Each frame lazily caches a nine-entry list of
  * applications it can be set to. Whether a frame exists is decided on every read: it looks up a
- * page channel by fixed index from the product root and tests whether that page's chosen
+ * page channel by its channel index from the product root and tests whether that page's chosen
  * application is exactly App_Page. ChannelPage5 offers that App_Page choice and lazily builds its
  * sixteen frames in numeric order.
  */
@@ -171,7 +171,7 @@ get
 // at index 3, and tests whether its current application's runtime type is exactly App_Page.
 // GetType().Equals rejects subclasses. The lookup throws if either index is out of range or if
 // that Application is null.
-if (this.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
 {
 // The page slot is set to App_Page, so the frame is shown.
 return true;
@@ -240,7 +240,7 @@ public override bool Exists
 get
 {
 // Same test as Control13: index 3 under Channels[1], exact App_Page type.
-if (this.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -306,7 +306,7 @@ get
 {
 // Reads page slot index 3 like its siblings; changing the order of children under Channels[1]
 // would silently move this frame to another page.
-if (this.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -372,7 +372,7 @@ public override bool Exists
 get
 {
 // Index 3 again; all four page-4 frames here give the same answer for the same page state.
-if (this.Product.Channels[1].Channels[3].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage4].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -444,7 +444,7 @@ get
 {
 // Index 4 under Channels[1]. If the page at that slot is set to App_Page, every frame of page 5
 // reports true at once; App_Inaktiv hides them all.
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -509,7 +509,7 @@ public override bool Exists
 get
 {
 // Same page-5 gate at index 4.
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -573,7 +573,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -637,7 +637,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -702,7 +702,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -766,7 +766,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -830,7 +830,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -894,7 +894,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -958,7 +958,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -1023,7 +1023,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -1087,7 +1087,7 @@ public override bool Exists
 {
 get
 {
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }
@@ -1152,7 +1152,7 @@ public override bool Exists
 get
 {
 // Page-5 gate at index 4, exact App_Page type.
-if (this.Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 {
 return true;
 }

@@ -62,7 +62,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// App_Page would give false. Application is dereferenced directly and
 							// must be non-null whenever Exists is read. Example: with App_Inaktiv
 							// selected on that channel, the test fails and Exists is false.
-							if (Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -132,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Returns true only for an exact App_Page match on the fifth page
 							// channel; any other selected application hides this slot.
-							if (Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// Like its siblings, this rule reads the page channel on every call
 							// instead of caching the result, so a change to the page's application
 							// shows on the next read.
-							if (Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage5].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -415,7 +415,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// only difference from page five's rule, which uses index 4. Example:
 							// selecting App_Page on that channel turns the result from false to
 							// true.
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -474,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Reads the same sixth page channel as Control1, so all slots of page
 							// six appear or disappear together.
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -528,7 +528,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// The if/else simply returns the result of the type comparison: true
 							// for App_Page, false for anything else.
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// As on page five, this check requires the sixth page channel to have
 							// a selected application, because GetType is called on it directly.
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -641,7 +641,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -694,7 +694,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -751,7 +751,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -804,7 +804,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -857,7 +857,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -914,7 +914,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -967,7 +967,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -1020,7 +1020,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;
@@ -1081,7 +1081,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Like the other checks on this page, it returns false whenever the
 							// sixth page channel holds any application other than App_Page.
-							if (Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+							if (Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
 								return true;
 							else
 								return false;

@@ -94,7 +94,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // which is the sixth child because indices start at zero.
                             // GetType().Equals needs the exact type, so App_Inaktiv gives false,
                             // and so would a class derived from App_Page.
-                            if (this.Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // This is the same index-5 check as Control14, so slots 14, 15 and 16
                             // of page six always appear and disappear together.
-                            if (this.Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -216,7 +216,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // This is index 5 again. Moving these slots to another page means
                             // changing this index together with the numbers passed to Initialize.
-                            if (this.Product.Channels[1].Channels[5].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage6].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -396,7 +396,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Index 6 instead of page six's index 5, because these slots depend on
                             // the seventh page channel. The comparison is exact, so only an
                             // App_Page instance itself gives true.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -451,7 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Page seven's slots share this index-6 condition, so all of them are
                             // either available together or hidden together.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The result depends only on the page channel's application type, not
                             // on anything stored in this slot.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Same index-6 page test as the other slots on this page.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The slot becomes available when App_Page is the current application
                             // of the seventh page channel.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Index 6 is shared with every page-seven slot. Changing it here alone
                             // would separate this slot from the rest of its page.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -701,7 +701,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -750,7 +750,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Same exact-type check against App_Page at index 6.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -799,7 +799,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Recomputed each time, with nothing cached.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -849,7 +849,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Same condition as the slots before it on this page.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -898,7 +898,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // True only while the seventh page channel's application is App_Page.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -947,7 +947,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Same index-6 check as the other page-seven slots.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;
@@ -998,7 +998,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // This is the last full Exists shown for page seven, and it uses the
                             // same exact-type check.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                                 return true;
                             else
                                 return false;

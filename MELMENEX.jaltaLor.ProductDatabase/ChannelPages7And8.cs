@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // channel's child at index 6, the seventh counting from zero. Both
                             // indexes must be in range and Application must not be null, or the
                             // read throws instead of returning false.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 // Type.Equals compares exact types, so only App_Page itself
                                 // counts. An application class derived from App_Page would give
@@ -179,7 +179,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Uses the same path as Control14, product channel 1 and child 6, so
                             // the three page 7 slots shown here always agree on whether they
                             // exist.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 // Reached only when the seventh child's application has exactly
                                 // the type App_Page.
@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // For example, if the seventh child's application is an App_Inaktiv,
                             // GetType returns App_Inaktiv, Equals fails, and Control16 reports
                             // false.
-                            if (this.Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage7].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 // Exact match on App_Page.
                                 return true;
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // Walks to product channel 1, then its child at index 7, the eighth
                             // counting from zero, which lines up with page 8. The chain needs both
                             // indexes in range and a non-null Application.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 // Only an exact App_Page type on that page shows this slot.
                                 return true;
@@ -588,7 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Same check as Control1, so all page 8 slots appear or disappear
                             // together.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -652,7 +652,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Reads the page state on each call, so no cached existence flag can
                             // go stale.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 // True only for exactly App_Page.
                                 return true;
@@ -716,7 +716,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Product channel 1, child 7, the same page every page 8 slot
                             // consults.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The chain throws rather than returning false if any step is out of
                             // range or null.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -842,7 +842,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // An App_Inaktiv on that page makes Equals fail, so this slot is
                             // reported as absent.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -904,7 +904,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Same exact-type test as the other page 8 slots.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -967,7 +967,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Evaluated live on each read.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -1030,7 +1030,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Index 7 here against index 6 in the page 7 slots is the only
                             // difference between the two pages' existence checks.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -1094,7 +1094,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // True only while the eighth child under product channel 1 has exactly
                             // App_Page.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -1156,7 +1156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // A type derived from App_Page would not match, because Equals
                             // compares exact types.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -1218,7 +1218,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Same page lookup as its siblings.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -1281,7 +1281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Recomputed every read.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 return true;
                             }
@@ -1345,7 +1345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Same check against product channel 1, child 7, as Control1 through
                             // Control13.
-                            if (this.Product.Channels[1].Channels[7].Application.GetType().Equals(typeof(App_Page)))
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages].Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage8].Application.GetType().Equals(typeof(App_Page)))
                             {
                                 // Exactly App_Page makes this slot present.
                                 return true;

@@ -539,8 +539,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // and this returns true, and if it uses App_Inaktiv it returns false.
                             // Type.Equals compares exact types, so an application derived from
                             // App_Page would also give false.
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -596,8 +596,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -653,8 +653,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -710,8 +710,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -766,8 +766,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -822,8 +822,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -878,8 +878,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -934,8 +934,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -991,8 +991,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
@@ -1047,8 +1047,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (this.Product.Channels[1]
-                                .Channels[0].Application.GetType().Equals
+                            if (this.Product.Channels[(int) Pr_NORLELOR_IPPanelGrandTower.ChannelIndex.Pages]
+                                .Channels[(int) Pr_NORLELOR_IPPanelGrandTower.Pages.ChannelIndex.ChannelPage1].Application.GetType().Equals
                                 (typeof(App_Page)))
                                 return true;
 
